@@ -1,0 +1,126 @@
+using UnityEngine;
+using App.Text;
+
+/// <summary>
+/// Car that can switch on a rotor to fly; wheel driving comes from SimpleLand, flight forces only
+/// apply while RotorActive.
+/// </summary>
+public class HeliCar : SimpleLand {
+	public float MaxTiltAngle = 45f;
+	public AudioSource AuxAudioSource;
+	public AudioSource EngineSound;//engine
+
+	//helicopter
+	[HideInInspector]
+	public bool RotorActive = false;
+	public Transform TiltPivot;
+	public Transform YawPivot;
+	public Transform RotorPivot;//rotor
+	private float tilt;
+	private Vector3 localAngularVelocity;
+	private Vector3 localVelocityDirection;
+	private float throttleInput;
+	private float rotorSpeed, rotorSpeedVelocity;
+
+	public override void Awake(){
+		base.Awake ();
+
+		if(GameData.GetCarSpec(StringTable.lobx(), string.Empty) != string.Empty){
+			CarPaint[] paints = GetComponentsInChildren<CarPaint>();
+			foreach(CarPaint paint in paints){
+				paint.f60(Utility.f89(default(Color), GameData.GetCarSpec(StringTable.lobx(),StringTable.lobz())));
+			}
+		}
+	}
+
+	public override void Start () {
+		base.Start ();
+	}
+
+	public void SetRotorActive(bool active){
+		RotorActive = active;
+		if(RotorActive){
+			if(EngineSound) EngineSound.Play ();
+		}else{
+			if(EngineSound && EngineSound.isPlaying) EngineSound.Stop();
+		}
+		// Zeroing both speed and its SmoothDamp velocity means a later restart spins up from rest
+		// instead of resuming.
+		if(!active) {rotorSpeed = 0f; rotorSpeedVelocity = 0f;};
+	}
+	public override void Update () {
+		base.Update ();
+
+		//helicopter
+		//rotor
+		throttleInput = CrossInput.f86(StringTable.locd());
+		// Rotor speed eases toward throttle times 2000 over about one second, so full throttle
+		// approaches 2000 degrees per second.
+		rotorSpeed = Mathf.SmoothDamp(rotorSpeed,throttleInput * 2000f, ref rotorSpeedVelocity, 1f);
+
+		if(RotorActive){
+			//horizontal
+			tilt = Mathf.Clamp(transform.forward.y - localAngularVelocity.x * 0.8f + localVelocityDirection.z * 0.1f,-1,1);
+			YawPivot.Rotate (0f,tilt*10f*Time.deltaTime,0f,Space.Self);
+			TiltPivot.localEulerAngles = Vector3.right * tilt * 15f;
+
+			//rotor
+			RotorPivot.Rotate (0f,rotorSpeed * Time.deltaTime,0f);
+			// Pitch rises with rotor speed: at 2000 it is 0.8 + 0.6 = 1.4.
+			if(EngineSound) EngineSound.pitch = 0.8f + rotorSpeed * 0.0003f;
+		}
+	}
+
+	public override void FixedUpdate () {
+
+		if(RotorActive){
+			// Predicts where up will point after the current spin, so the righting torque leads
+			// the motion and damps wobble.
+			float torqueAmount = efvo.angularVelocity.magnitude * Mathf.Rad2Deg * 30f /75;
+			Vector3 v = Quaternion.AngleAxis(torqueAmount,efvo.angularVelocity) * transform.up;
+			Vector3 vv = Vector3.Cross(v,Vector3.up);
+			float multiplier = 0.5f;
+			// When upside down both the righting torque and the lift are reversed.
+			if(transform.up.y < 0){
+				vv  = vv * -1;
+				multiplier = -0.5f;
+			}
+
+			efvo.AddTorque(vv * 75*75*2f);
+
+			// Yaw from one input axis and pitch from another, both scaled by mass so heavier
+			// bodies respond alike.
+			efvo.AddTorque( transform.up * CrossInput.f54() * Time.deltaTime * efvo.mass * 60f + transform.right * CrossInput.f86(StringTable.lobw()) * efvo.mass * 10f);
+
+			localAngularVelocity = transform.InverseTransformVector(efvo.angularVelocity);
+			localVelocityDirection = transform.InverseTransformVector(efvo.velocity).normalized;
+
+			Vector3 myAngle = efvo.angularVelocity;
+			localAngularVelocity = transform.InverseTransformVector(myAngle);
+
+			//rotor 
+			efvo.AddForce (TiltPivot.up * efvo.mass * rotorSpeed * multiplier * Time.deltaTime);
+		}
+	}
+
+	public override void ApplyWheelForces(ref SimpleLand.Wheel wheel){
+		Quaternion poseRotation;
+		Vector3 posePosition = wheel.f28.transform.position;
+		wheel.f28.GetWorldPose(out posePosition,out poseRotation);
+		wheel.f83.rotation = poseRotation;
+		wheel.f83.position = posePosition; 
+
+		throttleInput = CrossInput.f86(StringTable.locd());
+
+		wheel.f28.brakeTorque = 0;
+		// Zero or negative throttle brakes hard at fifty times the motor value instead of
+		// reversing.
+		if(throttleInput> 0){
+			wheel.f28.motorTorque = throttleInput * f46;
+		}else{
+			wheel.f28.brakeTorque = f46 * 50;
+			wheel.f28.motorTorque = 0;
+		}
+	}
+
+}
