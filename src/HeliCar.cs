@@ -28,7 +28,7 @@ public class HeliCar : SimpleLand {
 		if(GameData.GetCarSpec(StringTable.lobx(), string.Empty) != string.Empty){
 			CarPaint[] paints = GetComponentsInChildren<CarPaint>();
 			foreach(CarPaint paint in paints){
-				paint.f60(Utility.f89(default(Color), GameData.GetCarSpec(StringTable.lobx(),StringTable.lobz())));
+				paint.SetPaintColor(CommonTools.ParseColor(GameData.GetCarSpec(StringTable.lobx(),StringTable.lobz())));
 			}
 		}
 	}
@@ -53,7 +53,7 @@ public class HeliCar : SimpleLand {
 
 		//helicopter
 		//rotor
-		throttleInput = CrossInput.f86(StringTable.locd());
+		throttleInput = CrossInput.GetAxis(StringTable.locd());
 		// Rotor speed eases toward throttle times 2000 over about one second, so full throttle
 		// approaches 2000 degrees per second.
 		rotorSpeed = Mathf.SmoothDamp(rotorSpeed,throttleInput * 2000f, ref rotorSpeedVelocity, 1f);
@@ -90,7 +90,7 @@ public class HeliCar : SimpleLand {
 
 			// Yaw from one input axis and pitch from another, both scaled by mass so heavier
 			// bodies respond alike.
-			efvo.AddTorque( transform.up * CrossInput.f54() * Time.deltaTime * efvo.mass * 60f + transform.right * CrossInput.f86(StringTable.lobw()) * efvo.mass * 10f);
+			efvo.AddTorque( transform.up * CrossInput.GetHorizontal() * Time.deltaTime * efvo.mass * 60f + transform.right * CrossInput.GetAxis(StringTable.lobw()) * efvo.mass * 10f);
 
 			localAngularVelocity = transform.InverseTransformVector(efvo.angularVelocity);
 			localVelocityDirection = transform.InverseTransformVector(efvo.velocity).normalized;
@@ -110,7 +110,7 @@ public class HeliCar : SimpleLand {
 		wheel.f83.rotation = poseRotation;
 		wheel.f83.position = posePosition; 
 
-		throttleInput = CrossInput.f86(StringTable.locd());
+		throttleInput = CrossInput.GetAxis(StringTable.locd());
 
 		wheel.f28.brakeTorque = 0;
 		// Zero or negative throttle brakes hard at fifty times the motor value instead of

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+/// <summary>The vehicle's input; GUIOnly is set while the driver is inside.</summary>
+public class PInput : MonoBehaviour
+{
+	public bool GUIOnly;
+}

@@ -1,0 +1,45 @@
+using UnityEngine;
+
+/// <summary>
+/// A wheeled vehicle: each frame every wheel goes through ApplyWheelForces, which a vehicle
+/// overrides to drive them.
+/// </summary>
+public class SimpleLand : MonoBehaviour
+{
+	[System.Serializable]
+	public struct Wheel
+	{
+		public WheelCollider f28;
+		public Transform f83;
+	}
+
+	public Wheel[] Wheels = new Wheel[0];
+	/// <summary>The motor torque.</summary>
+	public float f46;
+	protected Rigidbody efvo;
+
+	public virtual void Awake()
+	{
+		efvo = GetComponent<Rigidbody>();
+	}
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+		for (int i = 0; i < Wheels.Length; i++)
+		{
+			ApplyWheelForces(ref Wheels[i]);
+		}
+	}
+
+	public virtual void FixedUpdate()
+	{
+	}
+
+	public virtual void ApplyWheelForces(ref Wheel wheel)
+	{
+	}
+}

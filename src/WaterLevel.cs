@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class WaterLevel : MonoBehaviour
+{
+	/// <summary>The water's height.</summary>
+	public float f9;
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class WindLevel : MonoBehaviour
+{
+	/// <summary>The wind for each band of 100 units of height, lowest first.</summary>
+	public Vector3[] wsv = new Vector3[0];
+}
