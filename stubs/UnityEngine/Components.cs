@@ -50,7 +50,7 @@ namespace UnityEngine
 			parameters[name] = value;
 		}
 
-		public float GetFloat(string name)
+		float GetFloat(string name)
 		{
 			return parameters.TryGetValue(name, out object v) ? (float)v : 0f;
 		}
