@@ -40,11 +40,6 @@ namespace UnityEngine
 			return base.GetHashCode();
 		}
 
-		public override string ToString()
-		{
-			return name;
-		}
-
 		/// <summary>Inside a frame the object leaves when the frame ends; outside one, at once.</summary>
 		public static void Destroy(Object o)
 		{
@@ -80,7 +75,7 @@ namespace UnityEngine
 
 		public bool activeSelf { get; private set; } = true;
 
-		public bool activeInHierarchy
+		internal bool activeInHierarchy
 		{
 			get { return activeSelf && (transform.parent is null || transform.parent.gameObject.activeInHierarchy); }
 		}
