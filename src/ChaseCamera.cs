@@ -230,7 +230,7 @@ public class ChaseCamera : MonoBehaviour
 			// A roll speed of zero or less disables roll, so the camera stays upright.
 			this.rollUp = ((this.rollSpeed > 0f) ? Vector3.Slerp(this.rollUp, to, this.rollSpeed * deltaTime) : Vector3.up);
 			base.transform.rotation = Quaternion.Lerp(base.transform.rotation, quaternion, this.turnSpeed * this.turnFactor * deltaTime);
-			if (!this.clampToWater)
+			if (this.clampToWater)
 			{
 				this.aheadPosition = base.transform.position;
 				if (this.aheadPosition.y < this.waterHeight)

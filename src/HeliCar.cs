@@ -54,9 +54,9 @@ public class HeliCar : SimpleLand {
 		//helicopter
 		//rotor
 		throttleInput = CrossInput.GetAxis(StringTable.locd());
-		// Rotor speed eases toward throttle times 2000 over about one second, so full throttle
-		// approaches 2000 degrees per second.
-		rotorSpeed = Mathf.SmoothDamp(rotorSpeed,throttleInput * 2000f, ref rotorSpeedVelocity, 1f);
+		// While the rotor is on, its speed eases toward throttle times 2000 over about one second,
+		// so full throttle approaches 2000 degrees per second.
+		if(RotorActive) rotorSpeed = Mathf.SmoothDamp(rotorSpeed,throttleInput * 2000f, ref rotorSpeedVelocity, 1f);
 
 		if(RotorActive){
 			//horizontal

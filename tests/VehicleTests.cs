@@ -60,7 +60,9 @@ public class VehicleTests : SceneTest
 
 		car.SetRotorActive(true);
 		Assert.True(car.EngineSound.isPlaying);
-		Frames(150);
+		Frames(1);
+		Assert.True(car.EngineSound.pitch < 0.85f, "the rotor starts from rest, pitch " + car.EngineSound.pitch);
+		Frames(149);
 		Assert.True(car.transform.position.y > 5f, "height " + car.transform.position.y);
 		Assert.True(car.EngineSound.pitch > 1.35f && car.EngineSound.pitch <= 1.4f, "pitch " + car.EngineSound.pitch);
 		Assert.NotEqual(Quaternion.identity, car.RotorPivot.localRotation);
@@ -150,10 +152,14 @@ public class VehicleTests : SceneTest
 	}
 
 	[Fact]
-	public void TheWaterLevelKeepsTheCameraAboveTheWater()
+	public void TheWaterClampKeepsTheCameraAboveTheWaterOnlyWhenSet()
 	{
 		Make<WaterLevel>("Water").f9 = 4f;
 		ChaseCamera chase = Chase();
+		Frames(1);
+		Near(new Vector3(1f, 0f, 2f), chase.transform.position);
+
+		chase.clampToWater = true;
 		Frames(1);
 		Near(new Vector3(1f, 4f, 2f), chase.transform.position);
 	}
