@@ -1,6 +1,6 @@
 using UnityEngine;
 
-/// <summary>The vehicle's input; GUIOnly is set while the driver is inside.</summary>
+/// <summary>The vehicle's input; GUIOnly is cleared while the driver is inside.</summary>
 public class PInput : MonoBehaviour
 {
 	public bool GUIOnly;

@@ -12,8 +12,8 @@ public class VehicleInteract : Interactable
         GameManager.SetPlayer(gameObject, false);
         if (GetComponent<PInput>())
         {
-            // Keeps the vehicle's PInput limited to GUI while driven; it is restored on exit.
-            GetComponent<PInput>().GUIOnly = true;
+            // Gives the vehicle's PInput full input while driven; it is limited to GUI again on exit.
+            GetComponent<PInput>().GUIOnly = false;
         }
         NavigationManager.GetMarker("EnemyTarget").gameObject.SetActive(true);
     }
@@ -35,7 +35,7 @@ public class VehicleInteract : Interactable
             }
             if (GetComponent<PInput>())
             {
-                GetComponent<PInput>().GUIOnly = false;
+                GetComponent<PInput>().GUIOnly = true;
             }
             NavigationManager.GetMarker("EnemyTarget").gameObject.SetActive(false);
         }

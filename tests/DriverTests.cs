@@ -153,7 +153,7 @@ public class DriverTests : SceneTest
 		GameGUI.Call("Interact");
 		Assert.False(driver.activeSelf);
 		Assert.Same(car, GameManager.GetPlayer());
-		Assert.True(car.GetComponent<PInput>().GUIOnly);
+		Assert.False(car.GetComponent<PInput>().GUIOnly);
 		Assert.False(vehicleMarker.activeSelf);
 		Assert.True(enemyMarker.activeSelf);
 
@@ -161,7 +161,7 @@ public class DriverTests : SceneTest
 		Assert.True(driver.activeSelf);
 		Assert.Same(driver, GameManager.GetPlayer());
 		Near(new Vector3(2.5f, 0f, -3f), driver.transform.position);
-		Assert.False(car.GetComponent<PInput>().GUIOnly);
+		Assert.True(car.GetComponent<PInput>().GUIOnly);
 		Assert.True(vehicleMarker.activeSelf);
 		Assert.False(enemyMarker.activeSelf);
 	}
