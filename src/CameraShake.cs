@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 
 public class CameraShake : MonoBehaviour 
@@ -37,7 +38,7 @@ public class CameraShake : MonoBehaviour
 		if (Camera.main.transform.parent!=Instance.transform) 
 		{
 			//Move all current childs to old parent
-			foreach(Transform child in Instance.transform)
+			foreach(Transform child in Instance.transform.Cast<Transform>().ToArray())
 			{
 				child.parent = Instance.transform.parent;
 			}

@@ -21,11 +21,12 @@ public class ParkingSpot : MonoBehaviour
 	// Update is called once per frame
 	void Update()
 	{
-		// Once finished, the car is snapped to this spot's pose every frame.
+		// Once finished, the car is held at this spot's pose every frame, with its yaw and
+		// horizontal offsets kept.
 		if (finished)
 		{
-			player.transform.rotation = transform.rotation;
-			player.transform.position = transform.position;
+			player.transform.eulerAngles = transform.eulerAngles + anglesToFix;
+			player.transform.position = transform.position + posToFix;
 		}
 		else if (inside)
 		{

@@ -170,8 +170,8 @@ public class LevelTests : SceneTest
 		Frames(170);
 		Assert.False(bar.activeSelf);
 		Assert.True(car.GetComponent<Rigidbody>().isKinematic);
-		Near(spot.transform.position, car.transform.position);
-		Near(spot.transform.forward, car.transform.forward);
+		Near(new Vector3(10.5f, 0f, 0.5f), car.transform.position);
+		Near(Vector3.forward, car.transform.forward);
 	}
 
 	[Fact]
