@@ -54,11 +54,12 @@ public class HeliCar : SimpleLand {
 		//helicopter
 		//rotor
 		throttleInput = CrossInput.GetAxis(StringTable.locd());
-		// While the rotor is on, its speed eases toward throttle times 2000 over about one second,
-		// so full throttle approaches 2000 degrees per second.
-		if(RotorActive) rotorSpeed = Mathf.SmoothDamp(rotorSpeed,throttleInput * 2000f, ref rotorSpeedVelocity, 1f);
 
 		if(RotorActive){
+			// While the rotor is on, its speed eases toward throttle times 2000 over about one
+			// second, so full throttle approaches 2000 degrees per second.
+			rotorSpeed = Mathf.SmoothDamp(rotorSpeed,throttleInput * 2000f, ref rotorSpeedVelocity, 1f);
+
 			//horizontal
 			tilt = Mathf.Clamp(transform.forward.y - localAngularVelocity.x * 0.8f + localVelocityDirection.z * 0.1f,-1,1);
 			YawPivot.Rotate (0f,tilt*10f*Time.deltaTime,0f,Space.Self);
