@@ -27,7 +27,7 @@ public class LevelScene
 		Animator animator = s.Driver.AddComponent<Animator>();
 		animator.RootMotionParameter = "Vertical";
 		animator.RootMotionSpeed = 1.5f;
-		s.Driver.AddComponent<CameraSettings>().f20 = new Vector3(0f, 2f, -4f);
+		s.Driver.AddComponent<CameraSettings>().RigPosition = new Vector3(0f, 2f, -4f);
 		s.Driver.AddComponent<SimpleMan>();
 
 		s.Car = s.Root("HeliCar", new Vector3(2.5f, 0f, 1.5f));
@@ -38,7 +38,7 @@ public class LevelScene
 		s.Car.AddComponent<MeshRenderer>().materials = new[] { new Material("CarPaint") };
 		s.Car.AddComponent<CarPaint>();
 		s.Car.AddComponent<PInput>();
-		s.Car.AddComponent<CameraSettings>().f20 = new Vector3(0f, 3f, -8f);
+		s.Car.AddComponent<CameraSettings>().RigPosition = new Vector3(0f, 3f, -8f);
 		VehicleInteract interact = s.Car.AddComponent<VehicleInteract>();
 		interact.ExitPoint = Child("ExitPoint", s.Car.transform, new Vector3(-2f, 0f, 0f)).transform;
 		s.HeliCar = s.Car.AddComponent<HeliCar>();
@@ -46,12 +46,12 @@ public class LevelScene
 		s.HeliCar.YawPivot = Child("YawPivot", s.Car.transform, new Vector3(0f, 1.5f, 0f)).transform;
 		s.HeliCar.TiltPivot = Child("TiltPivot", s.HeliCar.YawPivot, Vector3.zero).transform;
 		s.HeliCar.RotorPivot = Child("Rotor", s.HeliCar.TiltPivot, new Vector3(0f, 0.3f, 0f)).transform;
-		s.HeliCar.f46 = 200f;
+		s.HeliCar.MotorTorque = 200f;
 		var wheels = new List<SimpleLand.Wheel>();
 		foreach (Vector3 p in new[] { new Vector3(-1f, 0.4f, 1.3f), new Vector3(1f, 0.4f, 1.3f), new Vector3(-1f, 0.4f, -1.3f), new Vector3(1f, 0.4f, -1.3f) })
 		{
 			GameObject w = Child("Wheel", s.Car.transform, p);
-			wheels.Add(new SimpleLand.Wheel { f28 = w.AddComponent<WheelCollider>(), f83 = Child("WheelMesh", w.transform, Vector3.zero).transform });
+			wheels.Add(new SimpleLand.Wheel { Collider = w.AddComponent<WheelCollider>(), Mesh = Child("WheelMesh", w.transform, Vector3.zero).transform });
 		}
 		s.HeliCar.Wheels = wheels.ToArray();
 

@@ -4,7 +4,7 @@ using UnityEngine;
 public class CameraSettings : MonoBehaviour
 {
 	/// <summary>The chase rig's local position.</summary>
-	public Vector3 f20;
+	public Vector3 RigPosition;
 	/// <summary>The waypoints that the camera's Waypoint mode steps through.</summary>
-	public Transform[] f64 = new Transform[0];
+	public Transform[] CameraWaypoints = new Transform[0];
 }

@@ -15,7 +15,7 @@ public class ChaseCamera : MonoBehaviour
 		this.settings = this.target.GetComponent<CameraSettings>();
 		this.targetBody = this.target.GetComponent<Rigidbody>();
 		this.cameraTransform = base.GetComponentInChildren<Camera>().transform;
-		this.rig.localPosition = this.settings.f20;
+		this.rig.localPosition = this.settings.RigPosition;
 	}
 
 	private void CycleMode(object[] a)
@@ -35,7 +35,7 @@ public class ChaseCamera : MonoBehaviour
 			{
 			case ChaseCamera.CameraMode.Waypoint:
 				// An empty waypoint list sends the camera straight back to Chase.
-				if (this.waypointIndex >= this.settings.f64.Length)
+				if (this.waypointIndex >= this.settings.CameraWaypoints.Length)
 				{
 					this.waypointIndex = 0;
 					this.mode = ChaseCamera.CameraMode.Chase;
@@ -44,7 +44,7 @@ public class ChaseCamera : MonoBehaviour
 				}
 				else
 				{
-					this.waypointTarget = this.settings.f64[this.waypointIndex];
+					this.waypointTarget = this.settings.CameraWaypoints[this.waypointIndex];
 					this.waypointIndex++;
 				}
 				break;
@@ -78,17 +78,17 @@ public class ChaseCamera : MonoBehaviour
 		// Without a WaterLevel in the scene, the height stays at -10.
 		if (UnityEngine.Object.FindObjectOfType<WaterLevel>())
 		{
-			this.waterHeight = UnityEngine.Object.FindObjectOfType<WaterLevel>().f9;
+			this.waterHeight = UnityEngine.Object.FindObjectOfType<WaterLevel>().Height;
 		}
-		this.rig.localPosition = this.settings.f20;
+		this.rig.localPosition = this.settings.RigPosition;
 		// This subscription is paired with the removal in OnDestroy, so a destroyed camera is not
 		// called on player change.
-		GameManager.f40 += this.HandlePlayerChanged;
+		GameManager.PlayerChanged += this.HandlePlayerChanged;
 	}
 
 	private void OnDestroy()
 	{
-		GameManager.f40 -= this.HandlePlayerChanged;
+		GameManager.PlayerChanged -= this.HandlePlayerChanged;
 	}
 
 	public void HandlePlayerChanged(GameObject a)

@@ -5,10 +5,10 @@ using UnityEngine;
 public static class GameManager
 {
 	/// <summary>The chosen level, set by LevelSelector.</summary>
-	public static int f74 = 1;
+	public static int SelectedLevel = 1;
 
 	/// <summary>Raised with the new player when the player changes.</summary>
-	public static event Action<GameObject> f40;
+	public static event Action<GameObject> PlayerChanged;
 
 	static GameObject player;
 
@@ -23,12 +23,12 @@ public static class GameManager
 	}
 
 	/// <summary>
-	/// Makes the object the player and raises f40. Both callers pass false for the flag, and nothing
-	/// shows what true would do, so it changes nothing.
+	/// Makes the object the player and raises PlayerChanged. Both callers pass false for the flag,
+	/// and nothing shows what true would do, so it changes nothing.
 	/// </summary>
 	public static void SetPlayer(GameObject newPlayer, bool flag)
 	{
 		player = newPlayer;
-		f40?.Invoke(newPlayer);
+		PlayerChanged?.Invoke(newPlayer);
 	}
 }

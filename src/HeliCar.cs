@@ -77,8 +77,8 @@ public class HeliCar : SimpleLand {
 		if(RotorActive){
 			// Predicts where up will point after the current spin, so the righting torque leads
 			// the motion and damps wobble.
-			float torqueAmount = efvo.angularVelocity.magnitude * Mathf.Rad2Deg * 30f /75;
-			Vector3 v = Quaternion.AngleAxis(torqueAmount,efvo.angularVelocity) * transform.up;
+			float torqueAmount = rb.angularVelocity.magnitude * Mathf.Rad2Deg * 30f /75;
+			Vector3 v = Quaternion.AngleAxis(torqueAmount,rb.angularVelocity) * transform.up;
 			Vector3 vv = Vector3.Cross(v,Vector3.up);
 			float multiplier = 0.5f;
 			// When upside down both the righting torque and the lift are reversed.
@@ -87,40 +87,40 @@ public class HeliCar : SimpleLand {
 				multiplier = -0.5f;
 			}
 
-			efvo.AddTorque(vv * 75*75*2f);
+			rb.AddTorque(vv * 75*75*2f);
 
 			// Yaw from one input axis and pitch from another, both scaled by mass so heavier
 			// bodies respond alike.
-			efvo.AddTorque( transform.up * CrossInput.GetHorizontal() * Time.deltaTime * efvo.mass * 60f + transform.right * CrossInput.GetAxis(StringTable.lobw()) * efvo.mass * 10f);
+			rb.AddTorque( transform.up * CrossInput.GetHorizontal() * Time.deltaTime * rb.mass * 60f + transform.right * CrossInput.GetAxis(StringTable.lobw()) * rb.mass * 10f);
 
-			localAngularVelocity = transform.InverseTransformVector(efvo.angularVelocity);
-			localVelocityDirection = transform.InverseTransformVector(efvo.velocity).normalized;
+			localAngularVelocity = transform.InverseTransformVector(rb.angularVelocity);
+			localVelocityDirection = transform.InverseTransformVector(rb.velocity).normalized;
 
-			Vector3 myAngle = efvo.angularVelocity;
+			Vector3 myAngle = rb.angularVelocity;
 			localAngularVelocity = transform.InverseTransformVector(myAngle);
 
 			//rotor 
-			efvo.AddForce (TiltPivot.up * efvo.mass * rotorSpeed * multiplier * Time.deltaTime);
+			rb.AddForce (TiltPivot.up * rb.mass * rotorSpeed * multiplier * Time.deltaTime);
 		}
 	}
 
 	public override void ApplyWheelForces(ref SimpleLand.Wheel wheel){
 		Quaternion poseRotation;
-		Vector3 posePosition = wheel.f28.transform.position;
-		wheel.f28.GetWorldPose(out posePosition,out poseRotation);
-		wheel.f83.rotation = poseRotation;
-		wheel.f83.position = posePosition; 
+		Vector3 posePosition = wheel.Collider.transform.position;
+		wheel.Collider.GetWorldPose(out posePosition,out poseRotation);
+		wheel.Mesh.rotation = poseRotation;
+		wheel.Mesh.position = posePosition; 
 
 		throttleInput = CrossInput.GetAxis(StringTable.locd());
 
-		wheel.f28.brakeTorque = 0;
+		wheel.Collider.brakeTorque = 0;
 		// Zero or negative throttle brakes hard at fifty times the motor value instead of
 		// reversing.
 		if(throttleInput> 0){
-			wheel.f28.motorTorque = throttleInput * f46;
+			wheel.Collider.motorTorque = throttleInput * MotorTorque;
 		}else{
-			wheel.f28.brakeTorque = f46 * 50;
-			wheel.f28.motorTorque = 0;
+			wheel.Collider.brakeTorque = MotorTorque * 50;
+			wheel.Collider.motorTorque = 0;
 		}
 	}
 

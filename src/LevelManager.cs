@@ -41,7 +41,7 @@ public class LevelManager : MonoBehaviour
 		if (!instance.IsComplete && instance.TasksMet >= instance.TaskCount)
 		{
 			instance.IsComplete = true;
-			PlayerPrefs.SetInt(LevelSelector.ProgressKeyPrefix + StringTable.locg() + (GameManager.f74 + 1), 1);
+			PlayerPrefs.SetInt(LevelSelector.ProgressKeyPrefix + StringTable.locg() + (GameManager.SelectedLevel + 1), 1);
 			PlayerPrefs.Save();
 		}
 	}

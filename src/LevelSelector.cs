@@ -17,11 +17,11 @@ public class LevelSelector : MonoBehaviour {
 	}
 
 	public void SelectLevel(int level){
-		GameManager.f74 = level;
+		GameManager.SelectedLevel = level;
 
 		Debug.Log(StringTable.locf() + level);
 		// Loads the scene SceneStep build indices after this menu; the chosen level travels only
-		// through GameManager.f74.
+		// through GameManager.SelectedLevel.
 		SceneManager.LoadScene(SceneManager.GetActiveScene().buildIndex + SceneStep);
 	}
 }

@@ -9,18 +9,17 @@ public class SimpleLand : MonoBehaviour
 	[System.Serializable]
 	public struct Wheel
 	{
-		public WheelCollider f28;
-		public Transform f83;
+		public WheelCollider Collider;
+		public Transform Mesh;
 	}
 
 	public Wheel[] Wheels = new Wheel[0];
-	/// <summary>The motor torque.</summary>
-	public float f46;
-	protected Rigidbody efvo;
+	public float MotorTorque;
+	protected Rigidbody rb;
 
 	public virtual void Awake()
 	{
-		efvo = GetComponent<Rigidbody>();
+		rb = GetComponent<Rigidbody>();
 	}
 
 	public virtual void Start()

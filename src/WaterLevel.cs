@@ -2,6 +2,5 @@ using UnityEngine;
 
 public class WaterLevel : MonoBehaviour
 {
-	/// <summary>The water's height.</summary>
-	public float f9;
+	public float Height;
 }

@@ -37,7 +37,7 @@ public class LevelTests : SceneTest
 	[Fact]
 	public void WaypointAndTriggerTasksCompleteTheLevelAndUnlockTheNext()
 	{
-		GameManager.f74 = 7;
+		GameManager.SelectedLevel = 7;
 		string nextKey = LevelSelector.ProgressKeyPrefix + StringTable.locg() + 8;
 		LevelManager level = Level(out _);
 		Waypoints route = Make<Waypoints>("Route");
@@ -74,7 +74,7 @@ public class LevelTests : SceneTest
 	[Fact]
 	public void ATimerShowsItsSecondsAndRunningOutKeepsTheLevelFromCompleting()
 	{
-		GameManager.f74 = 20;
+		GameManager.SelectedLevel = 20;
 		LevelManager level = Level(out Text timerLine);
 		TimerTask timer = Make<TimerTask>("Timer");
 		timer.SecondsLeft = 2f;
@@ -194,14 +194,14 @@ public class LevelTests : SceneTest
 		Assert.False(helpers[12].GetComponent<Button>().interactable);
 		Assert.True(helpers[13].GetComponent<Button>().interactable);
 
-		GameManager.f74 = 1;
+		GameManager.SelectedLevel = 1;
 		int menu = SceneManager.GetActiveScene().buildIndex;
 		helpers[12].OnPointerClick(new PointerEventData());
-		Assert.Equal(1, GameManager.f74);
+		Assert.Equal(1, GameManager.SelectedLevel);
 		Assert.Equal(menu, SceneManager.GetActiveScene().buildIndex);
 
 		helpers[13].OnPointerClick(new PointerEventData());
-		Assert.Equal(13, GameManager.f74);
+		Assert.Equal(13, GameManager.SelectedLevel);
 		Assert.Equal(menu + LevelSelector.SceneStep, SceneManager.GetActiveScene().buildIndex);
 		Assert.False(selector);
 	}

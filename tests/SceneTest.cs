@@ -47,7 +47,7 @@ public abstract class SceneTest
 		Animator animator = driver.AddComponent<Animator>();
 		animator.RootMotionParameter = "Vertical";
 		animator.RootMotionSpeed = 2f;
-		driver.AddComponent<CameraSettings>().f20 = new Vector3(0f, 2f, -4f);
+		driver.AddComponent<CameraSettings>().RigPosition = new Vector3(0f, 2f, -4f);
 		driver.AddComponent<SimpleMan>();
 		return driver;
 	}

@@ -13,18 +13,18 @@ public class VehicleTests : SceneTest
 		car.AddComponent<Rigidbody>().mass = 1000f;
 		car.AddComponent<MeshRenderer>().materials = new[] { new Material("Paint") };
 		car.AddComponent<CarPaint>();
-		car.AddComponent<CameraSettings>().f20 = new Vector3(0f, 3f, -8f);
+		car.AddComponent<CameraSettings>().RigPosition = new Vector3(0f, 3f, -8f);
 		HeliCar heli = car.AddComponent<HeliCar>();
 		heli.EngineSound = car.AddComponent<AudioSource>();
 		heli.YawPivot = Make("Yaw", car.transform, new Vector3(0f, 1.5f, 0f)).transform;
 		heli.TiltPivot = Make("Tilt", heli.YawPivot).transform;
 		heli.RotorPivot = Make("Rotor", heli.TiltPivot).transform;
-		heli.f46 = 100f;
+		heli.MotorTorque = 100f;
 		heli.Wheels = new SimpleLand.Wheel[2];
 		for (int i = 0; i < 2; i++)
 		{
 			WheelCollider wheel = Make<WheelCollider>("Wheel", car.transform, new Vector3(i * 2f - 1f, 0.4f, 1f));
-			heli.Wheels[i] = new SimpleLand.Wheel { f28 = wheel, f83 = Make("WheelMesh", car.transform).transform };
+			heli.Wheels[i] = new SimpleLand.Wheel { Collider = wheel, Mesh = Make("WheelMesh", car.transform).transform };
 		}
 		return heli;
 	}
@@ -38,15 +38,15 @@ public class VehicleTests : SceneTest
 		Frames(1);
 		foreach (SimpleLand.Wheel wheel in car.Wheels)
 		{
-			Assert.Equal(50f, wheel.f28.motorTorque);
-			Assert.Equal(0f, wheel.f28.brakeTorque);
-			Near(wheel.f28.transform.position, wheel.f83.position);
+			Assert.Equal(50f, wheel.Collider.motorTorque);
+			Assert.Equal(0f, wheel.Collider.brakeTorque);
+			Near(wheel.Collider.transform.position, wheel.Mesh.position);
 		}
 
 		CrossInput.Shift(StringTable.locd(), -1f);
 		Frames(1);
-		Assert.Equal(0f, car.Wheels[0].f28.motorTorque);
-		Assert.Equal(5000f, car.Wheels[1].f28.brakeTorque);
+		Assert.Equal(0f, car.Wheels[0].Collider.motorTorque);
+		Assert.Equal(5000f, car.Wheels[1].Collider.brakeTorque);
 	}
 
 	[Fact]
@@ -94,7 +94,7 @@ public class VehicleTests : SceneTest
 	{
 		Ground();
 		GameObject driver = Driver(new Vector3(1f, 0f, 2f));
-		driver.GetComponent<CameraSettings>().f64 = waypoints;
+		driver.GetComponent<CameraSettings>().CameraWaypoints = waypoints;
 		driver.SetActive(true);
 		ChaseCamera chase = Make<ChaseCamera>("ChaseCamera");
 		Camera camera = Make<Camera>("Main Camera", Make("Pivot", Make("Rig", chase.transform).transform).transform, new Vector3(0f, 0f, -1f));
@@ -154,7 +154,7 @@ public class VehicleTests : SceneTest
 	[Fact]
 	public void TheWaterClampKeepsTheCameraAboveTheWaterOnlyWhenSet()
 	{
-		Make<WaterLevel>("Water").f9 = 4f;
+		Make<WaterLevel>("Water").Height = 4f;
 		ChaseCamera chase = Chase();
 		Frames(1);
 		Near(new Vector3(1f, 0f, 2f), chase.transform.position);
