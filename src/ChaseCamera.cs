@@ -9,9 +9,9 @@ public class ChaseCamera : MonoBehaviour
 		return this.target;
 	}
 
-	public void SetTarget(Transform a)
+	public void SetTarget(Transform newTarget)
 	{
-		this.target = a;
+		this.target = newTarget;
 		this.settings = this.target.GetComponent<CameraSettings>();
 		this.targetBody = this.target.GetComponent<Rigidbody>();
 		this.cameraTransform = base.GetComponentInChildren<Camera>().transform;
@@ -91,9 +91,9 @@ public class ChaseCamera : MonoBehaviour
 		GameManager.PlayerChanged -= this.HandlePlayerChanged;
 	}
 
-	public void HandlePlayerChanged(GameObject a)
+	public void HandlePlayerChanged(GameObject player)
 	{
-		this.SetTarget(a.transform);
+		this.SetTarget(player.transform);
 	}
 
 	public void UpdateAheadPosition()
@@ -137,10 +137,10 @@ public class ChaseCamera : MonoBehaviour
 			{
 				break;
 			}
-			float magnitude = this.targetBody.velocity.magnitude;
+			float speed = this.targetBody.velocity.magnitude;
 			// Above 10 units/s the pivot eases back by 1.5 units over about 1 s. Below that, it
 			// returns to 0 over 0.5 s.
-			if (magnitude > 10f)
+			if (speed > 10f)
 			{
 				this.pullBack = Mathf.SmoothDamp(this.pullBack, -1.5f, ref this.pullBackVelocity, 1f);
 			}
@@ -162,74 +162,74 @@ public class ChaseCamera : MonoBehaviour
 				this.sideOffset = Mathf.SmoothDamp(this.sideOffset, 0f, ref this.sideOffsetVelocity, 1f);
 			}
 			this.pivot.localPosition = Vector3.forward * this.pullBack + Vector3.right * this.sideOffset;
-			Vector3 a = this.target.forward;
+			Vector3 lookDirection = this.target.forward;
 			// When reversing faster than 5 units/s against the nose, the camera faces the
 			// direction of travel instead.
-			if (Vector3.Dot(this.targetBody.velocity, a) < -5f)
+			if (Vector3.Dot(this.targetBody.velocity, lookDirection) < -5f)
 			{
-				a = -a;
+				lookDirection = -lookDirection;
 			}
-			Vector3 to = this.target.up;
+			Vector3 upTarget = this.target.up;
 			if (this.UseVelocityHeading && Application.isPlaying)
 			{
 				if (this.targetBody.velocity.magnitude > this.targetVelocityLowerLimit)
 				{
-					a = this.targetBody.velocity.normalized;
-					to = Vector3.up;
+					lookDirection = this.targetBody.velocity.normalized;
+					upTarget = Vector3.up;
 				}
 				else
 				{
-					to = Vector3.up;
+					upTarget = Vector3.up;
 				}
 				this.turnFactor = Mathf.SmoothDamp(this.turnFactor, 1f, ref this.turnFactorVelocity, this.smoothTurnTime);
 			}
 			else
 			{
 				// This is the heading in degrees around Y, measured from +Z.
-				float num = Mathf.Atan2(a.x, a.z) * 57.29578f;
+				float heading = Mathf.Atan2(lookDirection.x, lookDirection.z) * Mathf.Rad2Deg;
 				if (this.spinTurnLimit > 0f)
 				{
 					// This is the heading change in degrees per second. DeltaAngle wraps it, so a
 					// step from 359 to 1 counts as 2.
-					float num2 = Mathf.Abs(Mathf.DeltaAngle(this.lastHeading, num)) / deltaTime;
+					float turnRate = Mathf.Abs(Mathf.DeltaAngle(this.lastHeading, heading)) / deltaTime;
 					// Turn factor falls as the heading turns faster. With the default limit of 90
 					// deg/s, a rate of 67.5 or less gives 1, 78.75 gives 0.5, and 90 or more gives
 					// 0, so the camera stops following a spin.
-					float num3 = Mathf.InverseLerp(this.spinTurnLimit, this.spinTurnLimit * 0.75f, num2);
+					float targetTurnFactor = Mathf.InverseLerp(this.spinTurnLimit, this.spinTurnLimit * 0.75f, turnRate);
 					// The factor drops quickly, taking 0.1 s, and recovers slowly, taking 1 s.
-					float num4 = (this.turnFactor > num3) ? 0.1f : 1f;
+					float turnSmoothTime = (this.turnFactor > targetTurnFactor) ? 0.1f : 1f;
 					if (Application.isPlaying)
 					{
-						this.turnFactor = Mathf.SmoothDamp(this.turnFactor, num3, ref this.turnFactorVelocity, num4);
+						this.turnFactor = Mathf.SmoothDamp(this.turnFactor, targetTurnFactor, ref this.turnFactorVelocity, turnSmoothTime);
 					}
 					else
 					{
-						this.turnFactor = num3;
+						this.turnFactor = targetTurnFactor;
 					}
 				}
 				else
 				{
 					this.turnFactor = 1f;
 				}
-				this.lastHeading = num;
+				this.lastHeading = heading;
 			}
 			base.transform.position = this.target.position;
 			if (!this.followTilt)
 			{
-				a.y = 0f;
+				lookDirection.y = 0f;
 				// Looking straight up or down leaves no horizontal heading, so the current forward
 				// is kept instead.
-				if (a.sqrMagnitude < float.Epsilon)
+				if (lookDirection.sqrMagnitude < float.Epsilon)
 				{
-					a = base.transform.forward;
+					lookDirection = base.transform.forward;
 				}
 			}
 			// The look rotation uses last frame's up vector, and the roll is then eased toward
 			// this frame's up.
-			Quaternion quaternion = Quaternion.LookRotation(a, this.rollUp);
+			Quaternion lookRotation = Quaternion.LookRotation(lookDirection, this.rollUp);
 			// A roll speed of zero or less disables roll, so the camera stays upright.
-			this.rollUp = ((this.rollSpeed > 0f) ? Vector3.Slerp(this.rollUp, to, this.rollSpeed * deltaTime) : Vector3.up);
-			base.transform.rotation = Quaternion.Lerp(base.transform.rotation, quaternion, this.turnSpeed * this.turnFactor * deltaTime);
+			this.rollUp = ((this.rollSpeed > 0f) ? Vector3.Slerp(this.rollUp, upTarget, this.rollSpeed * deltaTime) : Vector3.up);
+			base.transform.rotation = Quaternion.Lerp(base.transform.rotation, lookRotation, this.turnSpeed * this.turnFactor * deltaTime);
 			if (this.clampToWater)
 			{
 				this.aheadPosition = base.transform.position;
@@ -238,7 +238,6 @@ public class ChaseCamera : MonoBehaviour
 					this.aheadPosition.y = this.waterHeight;
 				}
 				base.transform.position = this.aheadPosition;
-				break;
 			}
 			break;
 		}
