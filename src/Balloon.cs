@@ -7,7 +7,7 @@ public class Balloon : MonoBehaviour
     public AnimationCurve LiftCurve;
     private ParticleSystem[] ps;
     private WindLevel wls;
-    private float mm;
+    private float height;
     private float sinkRate = 0.05f;
     private bool flame;
     private void Awake()
@@ -28,12 +28,12 @@ public class Balloon : MonoBehaviour
     }
     public object HeightLabel()
     {
-        return ((int)mm).ToString();
+        return ((int)height).ToString();
     }
     public void RegisterGuiBindings()
     {
         GameGUI.RegisterP("FlameS", Flame);
-        GameGUI.RegisterPAdd("DowS", Dow);
+        GameGUI.RegisterPAdd("DowS", Down);
         GameGUI.Register("Alt", AltitudeLabel);
         GameGUI.Register("VMs", HeightLabel);
     }
@@ -57,7 +57,7 @@ public class Balloon : MonoBehaviour
             }
         }
     }
-    void Dow(object[] a)
+    void Down(object[] a)
     {
         bool toggle = (bool)a[0];
         if (toggle)
@@ -81,7 +81,7 @@ public class Balloon : MonoBehaviour
         {
             Altitude -= Time.deltaTime * sinkRate;
         }
-        mm = transform.position.y;
+        height = transform.position.y;
     }
     void FixedUpdate()
     {
@@ -89,9 +89,9 @@ public class Balloon : MonoBehaviour
         float power = (Altitude - 20) * .12f - transform.position.y * .001f;
         // Wind band is picked per 100 units of height, clamped to the last band, so heights above
         // the table reuse the top band.
-        int bb = (int)mm / 100;
-        bb = Mathf.Clamp(bb, 0, wls.wsv.Length - 1);
-        rb.AddForce(Vector3.up * power + wls.wsv[bb], ForceMode.Acceleration);
+        int band = (int)height / 100;
+        band = Mathf.Clamp(band, 0, wls.wsv.Length - 1);
+        rb.AddForce(Vector3.up * power + wls.wsv[band], ForceMode.Acceleration);
         float rotpow = 30;
         // Righting strength scales with power; at Altitude 20 power is near zero and the tilt
         // division grows unbounded.

@@ -3,7 +3,7 @@ using UnityEngine;
 public class CarPaint : MonoBehaviour 
 {
 	public bool UseDarkenedTrim = true;
-	private Material tmpMaterial;
+	private Material paintMaterial;
 	private bool hasStarted = false;
 	private bool rootpaint = false;
 	public bool UseAccentColor = false;
@@ -35,21 +35,21 @@ public class CarPaint : MonoBehaviour
 		}
 		
 		if (GetComponent<MeshRenderer>()) {
-			tmpMaterial = GetComponent<MeshRenderer>().materials[0];
+			paintMaterial = GetComponent<MeshRenderer>().materials[0];
 			if(GetComponent<MeshRenderer>().materials.Length>1) {
 				bool foundpaint=false;
 				// A material named with "paint" wins, the last match if several; else "symbolsx";
 				// else the first material.
 				foreach(Material mat in GetComponent<MeshRenderer>().materials) {
 					if (mat.name.ToLower().Contains("paint")) {
-						tmpMaterial = mat;
+						paintMaterial = mat;
 						foundpaint=true;
 					}
 				}
 				if(!foundpaint) {
 					foreach(Material mat in GetComponent<MeshRenderer>().materials) {
 						if (mat.name.ToLower().Contains("symbolsx")) {
-							tmpMaterial = mat;
+							paintMaterial = mat;
 						}
 					}
 				}
@@ -68,12 +68,12 @@ public class CarPaint : MonoBehaviour
 		if (!hasStarted) {
 			Start();
 		}
-		if (tmpMaterial) {
-			tmpMaterial.color = aColor;
+		if (paintMaterial) {
+			paintMaterial.color = aColor;
 			if (UseDarkenedTrim) {
 				// Trim is paint minus 0.2 per channel, e.g. (0.5, 0.3, 0.1) gives (0.3, 0.1,
 				// -0.1).
-				tmpMaterial.SetColor("_SColor",new Color(aColor.r-0.2f,aColor.g-0.2f,aColor.b-0.2f));
+				paintMaterial.SetColor("_SColor",new Color(aColor.r-0.2f,aColor.g-0.2f,aColor.b-0.2f));
 			}
 		}
 		if (rootpaint) {
@@ -93,9 +93,9 @@ public class CarPaint : MonoBehaviour
 		if (!hasStarted) {
 			Start();
 		}
-		if (tmpMaterial&&UseAccentColor) {
+		if (paintMaterial&&UseAccentColor) {
 			// Writes the same _SColor as the darkened trim, so whichever colour is set last wins.
-			tmpMaterial.SetColor("_SColor",aColor);
+			paintMaterial.SetColor("_SColor",aColor);
 		}
 		if (rootpaint) {
 			GameData.AddCarSpec("carcolor2",aColor);

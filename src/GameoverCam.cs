@@ -4,7 +4,7 @@ public class GameoverCam : MonoBehaviour
 {
     private Transform player;
     private Vector3 offset = new Vector3(10, 15, 10);
-    private Vector3 rot = new Vector3();
+    private Vector3 clampedPosition = new Vector3();
 
     void Start()
     {
@@ -15,12 +15,12 @@ public class GameoverCam : MonoBehaviour
     {
         transform.position = player.position + offset;
 
-        rot = transform.position;
+        clampedPosition = transform.position;
         // Height floor: a player at y -8 puts the camera at 7, raised to 10.
-        if (rot.y < 10)
-            rot.y = 10;
+        if (clampedPosition.y < 10)
+            clampedPosition.y = 10;
 
-        transform.position = rot;
+        transform.position = clampedPosition;
         transform.LookAt(player);
     }
 }

@@ -46,7 +46,7 @@ public class HeliCar : SimpleLand {
 		}
 		// Zeroing both speed and its SmoothDamp velocity means a later restart spins up from rest
 		// instead of resuming.
-		if(!active) {rotorSpeed = 0f; rotorSpeedVelocity = 0f;};
+		if(!active) {rotorSpeed = 0f; rotorSpeedVelocity = 0f;}
 	}
 	public override void Update () {
 		base.Update ();
@@ -95,9 +95,6 @@ public class HeliCar : SimpleLand {
 
 			localAngularVelocity = transform.InverseTransformVector(rb.angularVelocity);
 			localVelocityDirection = transform.InverseTransformVector(rb.velocity).normalized;
-
-			Vector3 myAngle = rb.angularVelocity;
-			localAngularVelocity = transform.InverseTransformVector(myAngle);
 
 			//rotor 
 			rb.AddForce (TiltPivot.up * rb.mass * rotorSpeed * multiplier * Time.deltaTime);

@@ -53,8 +53,7 @@ public class SimpleMan : MonoBehaviour
     void FixedUpdate()
     {
         float turnAmount = CrossInput.GetHorizontal();
-        Vector3 v = rb.velocity;
-        v = anim.velocity;
+        Vector3 v = anim.velocity;
         // Keeps the rigidbody's own fall speed and subtracts 1 every physics step, adding extra
         // downward pull on top of the animation's root motion.
         v.y = rb.velocity.y - 1;
@@ -70,7 +69,6 @@ public class SimpleMan : MonoBehaviour
         if (Time.deltaTime == 0)
             return;
         float v = CrossInput.GetVertical();
-        float h = CrossInput.GetHorizontal();
         groundedParam = anim.GetCurrentAnimatorStateInfo(0).tagHash;
         bool walking = v != 0;
         anim.SetBool("Drive", walking);
