@@ -10,7 +10,7 @@ namespace App.Text
 	{
 		static readonly string[] stringTable = new string[1484];
 
-		/// <summary>The same cache under the name that StringTable_final_lines reads.</summary>
+		/// <summary>The same cache under the name that the entries from 1281 read.</summary>
 		static string[] StringCache { get { return stringTable; } }
 
 		static string DecodeAndCache(int index, int offset, int length)
