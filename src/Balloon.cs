@@ -6,7 +6,7 @@ public class Balloon : MonoBehaviour
     public Transform ParticleRoot;
     public AnimationCurve LiftCurve;
     private ParticleSystem[] ps;
-    private WindLevel wls;
+    private WindLevel windLevel;
     private float height;
     private float sinkRate = 0.05f;
     private bool flame;
@@ -20,7 +20,7 @@ public class Balloon : MonoBehaviour
         rb = GetComponent<Rigidbody>();
         rb.centerOfMass = transform.Find("CenterOfMass").localPosition;
         ps = ParticleRoot.GetComponentsInChildren<ParticleSystem>();
-        wls = FindObjectOfType<WindLevel>();
+        windLevel = FindObjectOfType<WindLevel>();
     }
     public object AltitudeLabel()
     {
@@ -90,8 +90,8 @@ public class Balloon : MonoBehaviour
         // Wind band is picked per 100 units of height, clamped to the last band, so heights above
         // the table reuse the top band.
         int band = (int)height / 100;
-        band = Mathf.Clamp(band, 0, wls.wsv.Length - 1);
-        rb.AddForce(Vector3.up * power + wls.wsv[band], ForceMode.Acceleration);
+        band = Mathf.Clamp(band, 0, windLevel.Winds.Length - 1);
+        rb.AddForce(Vector3.up * power + windLevel.Winds[band], ForceMode.Acceleration);
         float rotpow = 30;
         // Righting strength scales with power; at Altitude 20 power is near zero and the tilt
         // division grows unbounded.

@@ -77,17 +77,17 @@ public class HeliCar : SimpleLand {
 		if(RotorActive){
 			// Predicts where up will point after the current spin, so the righting torque leads
 			// the motion and damps wobble.
-			float torqueAmount = rb.angularVelocity.magnitude * Mathf.Rad2Deg * 30f /75;
-			Vector3 v = Quaternion.AngleAxis(torqueAmount,rb.angularVelocity) * transform.up;
-			Vector3 vv = Vector3.Cross(v,Vector3.up);
+			float spinAngle = rb.angularVelocity.magnitude * Mathf.Rad2Deg * 30f /75;
+			Vector3 predictedUp = Quaternion.AngleAxis(spinAngle,rb.angularVelocity) * transform.up;
+			Vector3 rightingAxis = Vector3.Cross(predictedUp,Vector3.up);
 			float multiplier = 0.5f;
 			// When upside down both the righting torque and the lift are reversed.
 			if(transform.up.y < 0){
-				vv  = vv * -1;
+				rightingAxis  = rightingAxis * -1;
 				multiplier = -0.5f;
 			}
 
-			rb.AddTorque(vv * 75*75*2f);
+			rb.AddTorque(rightingAxis * 75*75*2f);
 
 			// Yaw from one input axis and pitch from another, both scaled by mass so heavier
 			// bodies respond alike.

@@ -3,5 +3,5 @@ using UnityEngine;
 public class WindLevel : MonoBehaviour
 {
 	/// <summary>The wind for each band of 100 units of height, lowest first.</summary>
-	public Vector3[] wsv = new Vector3[0];
+	public Vector3[] Winds = new Vector3[0];
 }

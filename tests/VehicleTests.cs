@@ -167,7 +167,7 @@ public class VehicleTests : SceneTest
 	/// <summary>A balloon at 50 with its flame particles and a two-band wind.</summary>
 	static Balloon MakeBalloon()
 	{
-		Make<WindLevel>("Wind").wsv = new[] { new Vector3(1f, 0f, 0f), new Vector3(0f, 0f, 2f) };
+		Make<WindLevel>("Wind").Winds = new[] { new Vector3(1f, 0f, 0f), new Vector3(0f, 0f, 2f) };
 		GameObject g = Make("Balloon", null, new Vector3(0f, 50f, 0f));
 		g.SetActive(false);
 		g.AddComponent<Rigidbody>().mass = 300f;
